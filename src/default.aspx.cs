@@ -24,8 +24,57 @@ public partial class admin_systemsettings_default : BasePageV3
     protected TextBox LengthValue2;
     protected TextBox HideIn2;
     protected TextBox LengthValue3;
+    protected TextBox HideIn3;
+    protected HtmlGenericControl HP_Length;
+    protected RadPageView PasswordOptionsPage;
+    protected Image Image7;
+    protected RadioButtonList SyncLinkedPasswordDeleteStatus;
+    protected CheckBoxList EnableCompareScreen;
+    protected RadioButtonList CompareScreenPasswordVisibility;
+    protected RadioButtonList ShowEmailPermalinks;
+    protected RadioButtonList PreventPersonalGenerator;
+    protected RadioButtonList ExpireNowViewAccess;
+    protected RadioButtonList CheckManagedSettings;
+    protected RadComboBox DefaultPasswordGenerator;
+    protected RadioButtonList PreventGeneratorChange;
+    protected RadComboBox DefaultPasswordGeneratorToolbar;
+    protected RadComboBox BadPasswordStrengthIndicator;
+    protected TextBox AutoClearClipboard;
+    protected TextBox PasswordMaskingLength;
+    protected CheckBoxList HideFieldsRequestAccess;
+    protected Image Image5;
+    protected RadioButtonList GuestCanCreatePasswords;
+    protected RadPageView PasswordResetPage;
+    protected RadioButtonList ValidateADPasswordsInSync;
+    protected RadioButtonList AllowADActions;
+    protected TextBox DelayPasswordResetTasks;
+    protected CheckBoxList APREnabled;
+    protected TextBox ODPNETFolder;
+    protected TextBox SyslogServer;
+    protected RadPageView SelfDestructPageView;
+    protected LinkButton SelfDestructManualButton;
+    protected LinkButton DownloadSelfDestructButton;
+    protected RadioButtonList SelfDestructForcePassphrase;
+    protected RadioButtonList SelfDestructSeePhassphrase;
+    protected LinkButton SendSelfDestructMessagesButton;
+    protected Label Label6;
+    protected TextBox SelfDestructDefaultPassphrase;
+    protected Label Label7;
+    protected TextBox SelfDestructURL;
+    protected Label Label8;
+    protected TextBox SelfDestructEncryptionKey;
+    protected LinkButton GenerateNewSelfDestructKeyButton;
+    protected RadComboBox SelfDestructCSSFile;
+    protected Panel galleriesPanel;
+    protected RadImageGallery RadImageGallery1;
+    protected RadPageView UsageTrackingPage;
+    protected HtmlGenericControl UsageTrackingDIV;
+    protected RadioButtonList TrackingCodePosition;
+    protected HtmlGenericControl editor;
+    protected RadComboBox UAPComboBox;
+    protected RadEditor RadEditor1;
 
-    private void AddPasswordHidingSettings(Control container)
+    protected void AddPasswordHidingSettings(Control container)
     {
         // Order of Controls.Add calls is the rendered order: visibility choice, heading, hiding
         // mode list, then the set-time and complexity panels. The trailing literals carry the
@@ -53,6 +102,23 @@ public partial class admin_systemsettings_default : BasePageV3
         list.Items.Add(BuildViewCanCreatePasswordsFirstItem());
         list.Items.Add(BuildViewCanCreatePasswordsSecondItem());
         return list;
+    }
+
+    private ListItem BuildViewCanCreatePasswordsFirstItem()
+    {
+        ListItem yes = new ListItem();
+        yes.Value = "True";
+        yes.Selected = true;
+        yes.Text = "Yes";
+        return yes;
+    }
+
+    private ListItem BuildViewCanCreatePasswordsSecondItem()
+    {
+        ListItem no = new ListItem();
+        no.Value = "False";
+        no.Text = "No";
+        return no;
     }
 
     private RadioButtonList BuildHidePasswordsRadioButton()
@@ -167,7 +233,7 @@ public partial class admin_systemsettings_default : BasePageV3
         return box;
     }
 
-    private void AddPasswordLengthControls(Control container)
+    protected void AddPasswordLengthControls(Control container)
     {
         // The first two length columns are labeled "<=" and the third ">=", so lengths at or below
         // LengthValue1 and LengthValue2 and at or above LengthValue3 each get their own hide time.

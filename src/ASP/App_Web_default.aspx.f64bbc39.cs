@@ -15,6 +15,342 @@ namespace ASP {
     
     public partial class admin_systemsettings_default_aspx : global::admin_systemsettings_default {
         
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control1155() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                    <div style=\"padding: 10px;\">\r\n                    <br />\r\n                    Self Destruct Messages send a password or message that is destroyed once it has been read.\r\n                    <br /><br />\r\n                    ");
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.LinkButton __BuildControlSelfDestructManualButton() {
+            global::System.Web.UI.WebControls.LinkButton @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.LinkButton();
+            this.SelfDestructManualButton = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "SelfDestructManualButton";
+            @__ctrl.Text = "Self Destruct Messages manual";
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control1157() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("&nbsp;|&nbsp;");
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.LinkButton __BuildControlDownloadSelfDestructButton() {
+            global::System.Web.UI.WebControls.LinkButton @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.LinkButton();
+            this.DownloadSelfDestructButton = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "DownloadSelfDestructButton";
+            @__ctrl.Text = "Download the Self Destruct Messages web site";
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control1159() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                    <br /><br />\r\n                        <fieldset style=\"height: 100%;\">\r\n                            <legend class=\"title\">Message Options</legend>\r\n                             <div style=\"padding: 10px;\">\r\n                            <strong>Require a passphrase for every message:</strong>&nbsp;<br />\r\n                            ");
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control1161() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "True";
+            @__ctrl.Selected = true;
+            @__ctrl.Text = "Yes";
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control1162() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "False";
+            @__ctrl.Text = "No";
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private void __BuildControl__control1160(global::System.Web.UI.WebControls.ListItemCollection @__ctrl) {
+            global::System.Web.UI.WebControls.ListItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control1161();
+            @__ctrl.Add(@__ctrl1);
+            global::System.Web.UI.WebControls.ListItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control1162();
+            @__ctrl.Add(@__ctrl2);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.RadioButtonList __BuildControlSelfDestructForcePassphrase() {
+            global::System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.RadioButtonList();
+            this.SelfDestructForcePassphrase = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "SelfDestructForcePassphrase";
+            @__ctrl.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control1160(@__ctrl.Items);
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control1163() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                            <br />\r\n                            <strong>Allow the sender to see the passphrase:</strong>&nbsp;<br />\r\n                            ");
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control1165() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "True";
+            @__ctrl.Selected = true;
+            @__ctrl.Text = "Yes";
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control1166() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "False";
+            @__ctrl.Text = "No";
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private void __BuildControl__control1164(global::System.Web.UI.WebControls.ListItemCollection @__ctrl) {
+            global::System.Web.UI.WebControls.ListItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control1165();
+            @__ctrl.Add(@__ctrl1);
+            global::System.Web.UI.WebControls.ListItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control1166();
+            @__ctrl.Add(@__ctrl2);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.RadioButtonList __BuildControlSelfDestructSeePhassphrase() {
+            global::System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.RadioButtonList();
+            this.SelfDestructSeePhassphrase = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "SelfDestructSeePhassphrase";
+            @__ctrl.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control1164(@__ctrl.Items);
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control1167() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                            <br />\r\n                            ");
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.LinkButton __BuildControlSendSelfDestructMessagesButton() {
+            global::System.Web.UI.WebControls.LinkButton @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.LinkButton();
+            this.SendSelfDestructMessagesButton = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "SendSelfDestructMessagesButton";
+            @__ctrl.Text = "Send Self Destruct Messages";
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control1168() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                            </div>\r\n                        </fieldset>\r\n\r\n                    <br />\r\n\r\n                        <fieldset style=\"height: 100%;\">\r\n                            <legend class=\"title\">Web Site</legend>\r\n                             <div style=\"padding: 10px;\">\r\n                        <table border=\"0\" cellpadding=\"0\" cellspacing=\"0\">\r\n                         <tr>\r\n                            <td style=\"width: 200px; height: 25px; vertical-align: top;\">\r\n                                ");
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.Label __BuildControlLabel6() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            this.Label6 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "Label6";
+            @__ctrl.AssociatedControlID = "SelfDestructDefaultPassphrase";
+            @__ctrl.Text = "Default Passphrase:";
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control1169() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                            </td>\r\n                            <td style=\"height: 25px; vertical-align: top;\">\r\n                                ");
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.TextBox __BuildControlSelfDestructDefaultPassphrase() {
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.TextBox();
+            this.SelfDestructDefaultPassphrase = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "SelfDestructDefaultPassphrase";
+            @__ctrl.MaxLength = 255;
+            global::System.Web.UI.WebControls.Unit @__unit300 = new global::System.Web.UI.WebControls.Unit(300D, global::System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Width = @__unit300;
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control1170() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                            </td>\r\n                         </tr>\r\n                         <tr>\r\n                            <td style=\"width: 200px; height: 25px; vertical-align: top;\">\r\n                                ");
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.Label __BuildControlLabel7() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            this.Label7 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "Label7";
+            @__ctrl.AssociatedControlID = "SelfDestructURL";
+            @__ctrl.Text = "Web Site URL:";
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control1171() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                            </td>\r\n                            <td style=\"height: 25px; vertical-align: top;\">\r\n                                ");
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.TextBox __BuildControlSelfDestructURL() {
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.TextBox();
+            this.SelfDestructURL = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "SelfDestructURL";
+            @__ctrl.MaxLength = 255;
+            global::System.Web.UI.WebControls.Unit @__unit300 = new global::System.Web.UI.WebControls.Unit(300D, global::System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Width = @__unit300;
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control1172() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                            </td>\r\n                         </tr>\r\n                         <tr>\r\n                            <td style=\"width: 200px; height: 25px; vertical-align: top;\">\r\n                                ");
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.Label __BuildControlLabel8() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            this.Label8 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "Label8";
+            @__ctrl.AssociatedControlID = "SelfDestructEncryptionKey";
+            @__ctrl.Text = "Encryption Key:";
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control1173() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                            </td>\r\n                            <td style=\"height: 25px; vertical-align: top;\">\r\n                                ");
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.TextBox __BuildControlSelfDestructEncryptionKey() {
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.TextBox();
+            this.SelfDestructEncryptionKey = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "SelfDestructEncryptionKey";
+            @__ctrl.MaxLength = 255;
+            global::System.Web.UI.WebControls.Unit @__unit300 = new global::System.Web.UI.WebControls.Unit(300D, global::System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Width = @__unit300;
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control1174() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("&nbsp;");
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.LinkButton __BuildControlGenerateNewSelfDestructKeyButton() {
+            global::System.Web.UI.WebControls.LinkButton @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.LinkButton();
+            this.GenerateNewSelfDestructKeyButton = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "GenerateNewSelfDestructKeyButton";
+            @__ctrl.Text = "Generate New Key";
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control1176() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                            </td>\r\n                         </tr>\r\n                        </table>\r\n                            </div>\r\n                        </fieldset>\r\n\r\n                    <br />\r\n\r\n                        <fieldset style=\"height: 100%;\">\r\n                            <legend class=\"title\">Message Style</legend>\r\n                            <strong>Style of the page that shows a Self Destruct Message:</strong>&nbsp;<br />\r\n                            ");
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control1178() {
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.Text = "Blue";
+            @__ctrl.Value = "Blue.css";
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control1179() {
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.Text = "Grey";
+            @__ctrl.Value = "Grey.css";
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private void __BuildControl__control1177(global::Telerik.Web.UI.RadComboBoxItemCollection @__ctrl) {
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control1178();
+            @__ctrl.Add(@__ctrl1);
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control1179();
+            @__ctrl.Add(@__ctrl2);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::Telerik.Web.UI.RadComboBox __BuildControlSelfDestructCSSFile() {
+            global::Telerik.Web.UI.RadComboBox @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadComboBox();
+            this.SelfDestructCSSFile = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "SelfDestructCSSFile";
+            @__ctrl.Skin = "Metro";
+            global::System.Web.UI.WebControls.Unit @__unit265 = new global::System.Web.UI.WebControls.Unit(265D, global::System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Width = @__unit265;
+            this.__BuildControl__control1177(@__ctrl.Items);
+            return @__ctrl;
+        }
+
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.LiteralControl __BuildControl__control1186() {
             System.Web.UI.LiteralControl @__ctrl;

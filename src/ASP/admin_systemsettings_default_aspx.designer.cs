@@ -38,7 +38,6 @@ namespace ASP {
             @__attrAccessor = ((global::System.Web.UI.IAttributeAccessor)(@__ctrl));
             @__attrAccessor.SetAttribute("style", "padding-top: 5px; padding-left: 7px; display: none;");
             global::System.Web.UI.LiteralControl @__ctrl1;
-            @__ctrl1 = this.__BuildControl__control1113();
             global::System.Web.UI.WebControls.TextBox @__ctrl2;
             global::System.Web.UI.LiteralControl @__ctrl3;
             global::System.Web.UI.WebControls.TextBox @__ctrl4;
@@ -53,27 +52,7 @@ namespace ASP {
             global::System.Web.UI.LiteralControl @__ctrl13;
             global::System.Web.UI.IParserAccessor @__parser;
             @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
-            @__parser.AddParsedSubObject(@__ctrl1);
-            @__ctrl6 = this.__BuildControlLengthValue1();
-            @__parser.AddParsedSubObject(@__ctrl6);
-            @__ctrl7 = this.__BuildControl__control1114();
-            @__parser.AddParsedSubObject(@__ctrl7);
-            @__ctrl8 = this.__BuildControlHideIn1();
-            @__parser.AddParsedSubObject(@__ctrl8);
-            @__ctrl9 = this.__BuildControl__control1115();
-            @__parser.AddParsedSubObject(@__ctrl9);
-            @__ctrl10 = this.__BuildControlLengthValue2();
-            @__parser.AddParsedSubObject(@__ctrl10);
-            @__ctrl11 = this.__BuildControl__control1116();
-            @__parser.AddParsedSubObject(@__ctrl11);
-            @__ctrl12 = this.__BuildControlHideIn2();
-            @__parser.AddParsedSubObject(@__ctrl12);
-            @__ctrl13 = this.__BuildControl__control1117();
-            @__parser.AddParsedSubObject(@__ctrl13);
-            @__ctrl2 = this.__BuildControlLengthValue3();
-            @__parser.AddParsedSubObject(@__ctrl2);
-            @__ctrl3 = this.__BuildControl__control1118();
-            @__parser.AddParsedSubObject(@__ctrl3);
+            this.AddPasswordLengthControls(@__ctrl);
             @__ctrl4 = this.__BuildControlHideIn3();
             @__parser.AddParsedSubObject(@__ctrl4);
             @__ctrl5 = this.__BuildControl__control1119();
@@ -87,6 +66,709 @@ namespace ASP {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                    </div>\r\n\r\n                 ");
             this.__PageInspector_SetTraceData(@__ctrl, null, 227066, 49, true);
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control1036() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                    <div style=\"padding: 10px;\">\r\n                    <br />\r\n                    ");
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.Image __BuildControlImage7() {
+            global::System.Web.UI.WebControls.Image @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Image();
+            this.Image7 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "Image7";
+            @__ctrl.ImageUrl = "~/images/placeholder.png";
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control1037() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("&nbsp;Please specify the options below for how passwords are created, shown and hidden.\r\n                    <br /><br />\r\n                    <strong>When a linked password is deleted or restored, give its linked copies the same status:</strong>&nbsp;<br />\r\n                    ");
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control1039() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "True";
+            @__ctrl.Selected = true;
+            @__ctrl.Text = "Yes";
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control1040() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "False";
+            @__ctrl.Text = "No";
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private void __BuildControl__control1038(global::System.Web.UI.WebControls.ListItemCollection @__ctrl) {
+            global::System.Web.UI.WebControls.ListItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control1039();
+            @__ctrl.Add(@__ctrl1);
+            global::System.Web.UI.WebControls.ListItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control1040();
+            @__ctrl.Add(@__ctrl2);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.RadioButtonList __BuildControlSyncLinkedPasswordDeleteStatus() {
+            global::System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.RadioButtonList();
+            this.SyncLinkedPasswordDeleteStatus = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "SyncLinkedPasswordDeleteStatus";
+            @__ctrl.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control1038(@__ctrl.Items);
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control1041() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n\r\n                    <br />\r\n                    <strong>Enable the Compare screen for these types of Password Lists:</strong>&nbsp;<br />\r\n                    ");
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control1043() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "Shared";
+            @__ctrl.Text = "Shared Password Lists";
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control1044() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "Private";
+            @__ctrl.Text = "Private Password Lists";
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private void __BuildControl__control1042(global::System.Web.UI.WebControls.ListItemCollection @__ctrl) {
+            global::System.Web.UI.WebControls.ListItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control1043();
+            @__ctrl.Add(@__ctrl1);
+            global::System.Web.UI.WebControls.ListItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control1044();
+            @__ctrl.Add(@__ctrl2);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.CheckBoxList __BuildControlEnableCompareScreen() {
+            global::System.Web.UI.WebControls.CheckBoxList @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.CheckBoxList();
+            this.EnableCompareScreen = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "EnableCompareScreen";
+            @__ctrl.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control1042(@__ctrl.Items);
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control1046() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n\r\n                    <br />\r\n                    <strong>On the Compare screen, show passwords as:</strong>&nbsp;<br />\r\n                    ");
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control1048() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "Visible";
+            @__ctrl.Text = "Visible";
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control1049() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "Hidden";
+            @__ctrl.Selected = true;
+            @__ctrl.Text = "Hidden";
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private void __BuildControl__control1047(global::System.Web.UI.WebControls.ListItemCollection @__ctrl) {
+            global::System.Web.UI.WebControls.ListItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control1048();
+            @__ctrl.Add(@__ctrl1);
+            global::System.Web.UI.WebControls.ListItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control1049();
+            @__ctrl.Add(@__ctrl2);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.RadioButtonList __BuildControlCompareScreenPasswordVisibility() {
+            global::System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.RadioButtonList();
+            this.CompareScreenPasswordVisibility = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "CompareScreenPasswordVisibility";
+            @__ctrl.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control1047(@__ctrl.Items);
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control1051() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n\r\n                    <br />\r\n                    <strong>Show permalinks to passwords in emails:</strong>&nbsp;<br />\r\n                    ");
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control1053() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "True";
+            @__ctrl.Selected = true;
+            @__ctrl.Text = "Yes";
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control1054() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "False";
+            @__ctrl.Text = "No";
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private void __BuildControl__control1052(global::System.Web.UI.WebControls.ListItemCollection @__ctrl) {
+            global::System.Web.UI.WebControls.ListItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control1053();
+            @__ctrl.Add(@__ctrl1);
+            global::System.Web.UI.WebControls.ListItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control1054();
+            @__ctrl.Add(@__ctrl2);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.RadioButtonList __BuildControlShowEmailPermalinks() {
+            global::System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.RadioButtonList();
+            this.ShowEmailPermalinks = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "ShowEmailPermalinks";
+            @__ctrl.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control1052(@__ctrl.Items);
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control1055() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n\r\n                    <br />\r\n                    <strong>Prevent users from creating their own personal Password Generator:</strong>&nbsp;<br />\r\n                    ");
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control1057() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "True";
+            @__ctrl.Selected = true;
+            @__ctrl.Text = "Yes";
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control1058() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "False";
+            @__ctrl.Text = "No";
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private void __BuildControl__control1056(global::System.Web.UI.WebControls.ListItemCollection @__ctrl) {
+            global::System.Web.UI.WebControls.ListItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control1057();
+            @__ctrl.Add(@__ctrl1);
+            global::System.Web.UI.WebControls.ListItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control1058();
+            @__ctrl.Add(@__ctrl2);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.RadioButtonList __BuildControlPreventPersonalGenerator() {
+            global::System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.RadioButtonList();
+            this.PreventPersonalGenerator = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "PreventPersonalGenerator";
+            @__ctrl.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control1056(@__ctrl.Items);
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control1059() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n\r\n                    <br />\r\n                    <strong>Allow users with View access to use the 'Expire Now' option:</strong>&nbsp;<br />\r\n                    ");
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control1061() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "True";
+            @__ctrl.Selected = true;
+            @__ctrl.Text = "Yes";
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control1062() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "False";
+            @__ctrl.Text = "No";
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private void __BuildControl__control1060(global::System.Web.UI.WebControls.ListItemCollection @__ctrl) {
+            global::System.Web.UI.WebControls.ListItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control1061();
+            @__ctrl.Add(@__ctrl1);
+            global::System.Web.UI.WebControls.ListItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control1062();
+            @__ctrl.Add(@__ctrl2);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.RadioButtonList __BuildControlExpireNowViewAccess() {
+            global::System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.RadioButtonList();
+            this.ExpireNowViewAccess = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "ExpireNowViewAccess";
+            @__ctrl.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control1060(@__ctrl.Items);
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control1063() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n\r\n                    <br />\r\n                    <strong>Check the managed settings of Password Lists when they are saved:</strong>&nbsp;<br />\r\n                    ");
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control1065() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "True";
+            @__ctrl.Selected = true;
+            @__ctrl.Text = "Yes";
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control1066() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "False";
+            @__ctrl.Text = "No";
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private void __BuildControl__control1064(global::System.Web.UI.WebControls.ListItemCollection @__ctrl) {
+            global::System.Web.UI.WebControls.ListItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control1065();
+            @__ctrl.Add(@__ctrl1);
+            global::System.Web.UI.WebControls.ListItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control1066();
+            @__ctrl.Add(@__ctrl2);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.RadioButtonList __BuildControlCheckManagedSettings() {
+            global::System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.RadioButtonList();
+            this.CheckManagedSettings = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "CheckManagedSettings";
+            @__ctrl.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control1064(@__ctrl.Items);
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control1067() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n\r\n                    <br />\r\n                    <strong>Default Password Generator:</strong>&nbsp;<br />\r\n                    ");
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::Telerik.Web.UI.RadComboBox __BuildControlDefaultPasswordGenerator() {
+            global::Telerik.Web.UI.RadComboBox @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadComboBox();
+            this.DefaultPasswordGenerator = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "DefaultPasswordGenerator";
+            @__ctrl.Skin = "Metro";
+            global::System.Web.UI.WebControls.Unit @__unit265 = new global::System.Web.UI.WebControls.Unit(265D, global::System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Width = @__unit265;
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control1068() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n\r\n                    <br />\r\n                    <strong>Prevent users from changing the Password Generator of a Password List:</strong>&nbsp;<br />\r\n                    ");
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control1070() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "True";
+            @__ctrl.Selected = true;
+            @__ctrl.Text = "Yes";
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control1071() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "False";
+            @__ctrl.Text = "No";
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private void __BuildControl__control1069(global::System.Web.UI.WebControls.ListItemCollection @__ctrl) {
+            global::System.Web.UI.WebControls.ListItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control1070();
+            @__ctrl.Add(@__ctrl1);
+            global::System.Web.UI.WebControls.ListItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control1071();
+            @__ctrl.Add(@__ctrl2);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.RadioButtonList __BuildControlPreventGeneratorChange() {
+            global::System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.RadioButtonList();
+            this.PreventGeneratorChange = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "PreventGeneratorChange";
+            @__ctrl.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control1069(@__ctrl.Items);
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control1072() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n\r\n                    <br />\r\n                    <strong>Default Password Generator on the toolbar:</strong>&nbsp;<br />\r\n                    ");
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::Telerik.Web.UI.RadComboBox __BuildControlDefaultPasswordGeneratorToolbar() {
+            global::Telerik.Web.UI.RadComboBox @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadComboBox();
+            this.DefaultPasswordGeneratorToolbar = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "DefaultPasswordGeneratorToolbar";
+            @__ctrl.Skin = "Metro";
+            global::System.Web.UI.WebControls.Unit @__unit265 = new global::System.Web.UI.WebControls.Unit(265D, global::System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Width = @__unit265;
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control1073() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n\r\n                    <br />\r\n                    <strong>Flag passwords as bad when their strength is this rating or lower:</strong>&nbsp;<br />\r\n                    ");
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control1075() {
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.Text = "Very Poor";
+            @__ctrl.Value = "Very Poor";
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control1076() {
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.Text = "Weak";
+            @__ctrl.Value = "Weak";
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control1077() {
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.Text = "Average";
+            @__ctrl.Value = "Average";
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control1078() {
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.Text = "Strong";
+            @__ctrl.Value = "Strong";
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control1079() {
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.Text = "Excellent";
+            @__ctrl.Value = "Excellent";
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private void __BuildControl__control1074(global::Telerik.Web.UI.RadComboBoxItemCollection @__ctrl) {
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control1075();
+            @__ctrl.Add(@__ctrl1);
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control1076();
+            @__ctrl.Add(@__ctrl2);
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl3;
+            @__ctrl3 = this.__BuildControl__control1077();
+            @__ctrl.Add(@__ctrl3);
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl4;
+            @__ctrl4 = this.__BuildControl__control1078();
+            @__ctrl.Add(@__ctrl4);
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl5;
+            @__ctrl5 = this.__BuildControl__control1079();
+            @__ctrl.Add(@__ctrl5);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::Telerik.Web.UI.RadComboBox __BuildControlBadPasswordStrengthIndicator() {
+            global::Telerik.Web.UI.RadComboBox @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadComboBox();
+            this.BadPasswordStrengthIndicator = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "BadPasswordStrengthIndicator";
+            @__ctrl.Skin = "Metro";
+            global::System.Web.UI.WebControls.Unit @__unit265 = new global::System.Web.UI.WebControls.Unit(265D, global::System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Width = @__unit265;
+            this.__BuildControl__control1074(@__ctrl.Items);
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control1081() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n\r\n                    <br />\r\n                    <strong>Automatically clear the clipboard after the following time (in seconds):</strong>&nbsp;<br />\r\n                    ");
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.TextBox __BuildControlAutoClearClipboard() {
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.TextBox();
+            this.AutoClearClipboard = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "AutoClearClipboard";
+            @__ctrl.MaxLength = 100;
+            global::System.Web.UI.WebControls.Unit @__unit100 = new global::System.Web.UI.WebControls.Unit(100D, global::System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Width = @__unit100;
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control1082() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n\r\n                    <br />\r\n                    <strong>Number of characters shown when a password is masked:</strong>&nbsp;<br />\r\n                    ");
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.TextBox __BuildControlPasswordMaskingLength() {
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.TextBox();
+            this.PasswordMaskingLength = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "PasswordMaskingLength";
+            @__ctrl.MaxLength = 100;
+            global::System.Web.UI.WebControls.Unit @__unit100 = new global::System.Web.UI.WebControls.Unit(100D, global::System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Width = @__unit100;
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control1083() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n\r\n                    <br />\r\n                    <strong>Hide these fields from users who request access to a password:</strong>&nbsp;<br />\r\n                    ");
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control1085() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "UserName";
+            @__ctrl.Text = "User Name";
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control1086() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "URL";
+            @__ctrl.Text = "URL";
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control1087() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "Notes";
+            @__ctrl.Text = "Notes";
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private void __BuildControl__control1084(global::System.Web.UI.WebControls.ListItemCollection @__ctrl) {
+            global::System.Web.UI.WebControls.ListItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control1085();
+            @__ctrl.Add(@__ctrl1);
+            global::System.Web.UI.WebControls.ListItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control1086();
+            @__ctrl.Add(@__ctrl2);
+            global::System.Web.UI.WebControls.ListItem @__ctrl3;
+            @__ctrl3 = this.__BuildControl__control1087();
+            @__ctrl.Add(@__ctrl3);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.CheckBoxList __BuildControlHideFieldsRequestAccess() {
+            global::System.Web.UI.WebControls.CheckBoxList @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.CheckBoxList();
+            this.HideFieldsRequestAccess = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "HideFieldsRequestAccess";
+            @__ctrl.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control1084(@__ctrl.Items);
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control1088() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n\r\n                    <br />\r\n                    ");
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.Image __BuildControlImage5() {
+            global::System.Web.UI.WebControls.Image @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Image();
+            this.Image5 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "Image5";
+            @__ctrl.ImageUrl = "~/images/placeholder.png";
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control1089() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("&nbsp;<strong>Allow Guest users to create passwords:</strong>&nbsp;<br />\r\n                    ");
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control1091() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "True";
+            @__ctrl.Selected = true;
+            @__ctrl.Text = "Yes";
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control1092() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "False";
+            @__ctrl.Text = "No";
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private void __BuildControl__control1090(global::System.Web.UI.WebControls.ListItemCollection @__ctrl) {
+            global::System.Web.UI.WebControls.ListItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control1091();
+            @__ctrl.Add(@__ctrl1);
+            global::System.Web.UI.WebControls.ListItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control1092();
+            @__ctrl.Add(@__ctrl2);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.RadioButtonList __BuildControlGuestCanCreatePasswords() {
+            global::System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.RadioButtonList();
+            this.GuestCanCreatePasswords = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "GuestCanCreatePasswords";
+            @__ctrl.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control1090(@__ctrl.Items);
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control1093() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n\r\n                    <br />\r\n                    <strong>Allow users with View access to create passwords:</strong>&nbsp;<br />\r\n                    ");
             return @__ctrl;
         }
 
@@ -213,22 +895,7 @@ namespace ASP {
             @__parser.AddParsedSubObject(@__ctrl28);
             @__ctrl29 = this.__BuildControl__control1093();
             @__parser.AddParsedSubObject(@__ctrl29);
-            @__ctrl30 = this.__BuildControlViewCanCreatePasswords();
-            @__parser.AddParsedSubObject(@__ctrl30);
-            @__ctrl31 = this.__BuildControl__control1097();
-            @__parser.AddParsedSubObject(@__ctrl31);
-            @__ctrl32 = this.__BuildControlHidePasswordsRadioButton();
-            @__parser.AddParsedSubObject(@__ctrl32);
-            @__ctrl33 = this.__BuildControl__control1102();
-            @__parser.AddParsedSubObject(@__ctrl33);
-            @__ctrl35 = this.__BuildControlHP_SetTime();
-            @__parser.AddParsedSubObject(@__ctrl35);
-            @__ctrl36 = this.__BuildControl__control1105();
-            @__parser.AddParsedSubObject(@__ctrl36);
-            @__ctrl37 = this.__BuildControlHP_Complexity();
-            @__parser.AddParsedSubObject(@__ctrl37);
-            @__ctrl38 = this.__BuildControl__control1112();
-            @__parser.AddParsedSubObject(@__ctrl38);
+            this.AddPasswordHidingSettings(@__ctrl);
             @__ctrl39 = this.__BuildControlHP_Length();
             @__parser.AddParsedSubObject(@__ctrl39);
             @__ctrl42 = this.__BuildControl__control1120();
@@ -541,6 +1208,17 @@ namespace ASP {
             @__ctrl.Width = @__unit170;
             this.__PageInspector_SetTraceData(@__ctrl, null, 232483, 90, false);
             return @__ctrl;
+        }
+
+        /// <summary>
+        /// Records each built control with its offset and length in the page markup, and whether it
+        /// is literal text, in the request's trace under "PageInspector" (trace.axd shows them when
+        /// tracing is on). The second argument is always null.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private void __PageInspector_SetTraceData(params object[] @__data) {
+            global::System.Web.UI.Control @__ctrl = ((global::System.Web.UI.Control)(@__data[0]));
+            this.Trace.Write("PageInspector", string.Format("{0} {1}: offset {2}, length {3}, literal {4}", @__ctrl.GetType().Name, @__ctrl.ID, @__data[2], @__data[3], @__data[4]));
         }
     }
 }
