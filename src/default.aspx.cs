@@ -51,6 +51,7 @@ public partial class admin_systemsettings_default : BasePageV3
     protected CheckBoxList APREnabled;
     protected TextBox ODPNETFolder;
     protected TextBox SyslogServer;
+    protected RadPageView ProxySyslogServersPage;
     protected RadPageView SelfDestructPageView;
     protected LinkButton SelfDestructManualButton;
     protected LinkButton DownloadSelfDestructButton;
@@ -73,6 +74,8 @@ public partial class admin_systemsettings_default : BasePageV3
     protected HtmlGenericControl editor;
     protected RadComboBox UAPComboBox;
     protected RadEditor RadEditor1;
+    protected RadPageView UserAcceptancePolicyPage;
+    protected HtmlForm form1;
 
     protected void AddPasswordHidingSettings(Control container)
     {

@@ -2051,5 +2051,22 @@ namespace ASP {
             #line hidden
             return @__ctrl;
         }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::Telerik.Web.UI.RadPageView __BuildControlUserAcceptancePolicyPage() {
+            global::Telerik.Web.UI.RadPageView @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadPageView();
+            this.UserAcceptancePolicyPage = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "UserAcceptancePolicyPage";
+            global::System.Web.UI.IParserAccessor @__parser;
+            @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(this.__BuildControl__control1205());
+            @__parser.AddParsedSubObject(this.__BuildControlUAPComboBox());
+            @__parser.AddParsedSubObject(this.__BuildControl__control1210());
+            @__parser.AddParsedSubObject(this.__BuildControlRadEditor1());
+            @__parser.AddParsedSubObject(this.__BuildControl__control1213());
+            return @__ctrl;
+        }
     }
 }

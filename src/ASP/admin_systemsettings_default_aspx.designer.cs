@@ -83,7 +83,7 @@ namespace ASP {
             this.Image7 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "Image7";
-            @__ctrl.ImageUrl = "~/images/placeholder.png";
+            @__ctrl.ImageUrl = "/images/placeholder.png";
             return @__ctrl;
         }
 
@@ -713,7 +713,7 @@ namespace ASP {
             this.Image5 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "Image5";
-            @__ctrl.ImageUrl = "~/images/placeholder.png";
+            @__ctrl.ImageUrl = "/images/placeholder.png";
             return @__ctrl;
         }
 
@@ -1208,6 +1208,100 @@ namespace ASP {
             @__ctrl.Width = @__unit170;
             this.__PageInspector_SetTraceData(@__ctrl, null, 232483, 90, false);
             return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control1139() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                            </td>\r\n                         </tr>\r\n                        </table>\r\n                             </div>\r\n                        </fieldset>\r\n                    </div>\r\n                ");
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::Telerik.Web.UI.RadPageView __BuildControlProxySyslogServersPage() {
+            global::Telerik.Web.UI.RadPageView @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadPageView();
+            this.ProxySyslogServersPage = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "ProxySyslogServersPage";
+            global::System.Web.UI.LiteralControl @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control1138();
+            global::System.Web.UI.WebControls.TextBox @__ctrl2;
+            global::System.Web.UI.LiteralControl @__ctrl3;
+            global::System.Web.UI.IParserAccessor @__parser;
+            @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(@__ctrl1);
+            @__ctrl2 = this.__BuildControlSyslogServer();
+            @__parser.AddParsedSubObject(@__ctrl2);
+            @__ctrl3 = this.__BuildControl__control1139();
+            @__parser.AddParsedSubObject(@__ctrl3);
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control1154() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                <!-- End of Proxy & Syslog Servers Tab -->\r\n\r\n                <!-- Beginning of Self Destruct Messages Tab -->\r\n                ");
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control1() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("<!DOCTYPE html>\r\n<html>\r\n<head>\r\n    <title>System Settings</title>\r\n</head>\r\n<body>\r\n    ");
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control1214() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                <!-- End of User Acceptance Policy Tab -->\r\n    ");
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.HtmlControls.HtmlForm __BuildControlform1() {
+            global::System.Web.UI.HtmlControls.HtmlForm @__ctrl;
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlForm();
+            this.form1 = @__ctrl;
+            @__ctrl.ID = "form1";
+            global::System.Web.UI.IParserAccessor @__parser;
+            @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(this.__BuildControlPasswordOptionsPage());
+            @__parser.AddParsedSubObject(this.__BuildControl__control1121());
+            @__parser.AddParsedSubObject(this.__BuildControlPasswordResetPage());
+            @__parser.AddParsedSubObject(this.__BuildControl__control1137());
+            @__parser.AddParsedSubObject(this.__BuildControlProxySyslogServersPage());
+            @__parser.AddParsedSubObject(this.__BuildControl__control1154());
+            @__parser.AddParsedSubObject(this.__BuildControlSelfDestructPageView());
+            @__parser.AddParsedSubObject(this.__BuildControl__control1193());
+            @__parser.AddParsedSubObject(this.__BuildControlUsageTrackingPage());
+            @__parser.AddParsedSubObject(this.__BuildControl__control1204());
+            @__parser.AddParsedSubObject(this.__BuildControlUserAcceptancePolicyPage());
+            @__parser.AddParsedSubObject(this.__BuildControl__control1214());
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control1215() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n</body>\r\n</html>\r\n");
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private void __BuildControlTree(admin_systemsettings_default_aspx @__ctrl) {
+            global::System.Web.UI.IParserAccessor @__parser;
+            @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(this.__BuildControl__control1());
+            @__parser.AddParsedSubObject(this.__BuildControlform1());
+            @__parser.AddParsedSubObject(this.__BuildControl__control1215());
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        protected override void FrameworkInitialize() {
+            base.FrameworkInitialize();
+            this.__BuildControlTree(this);
         }
 
         /// <summary>
