@@ -42,6 +42,25 @@ test('Password Options: the tabs and defaults, and entered values kept across a 
   await page.close();
 });
 
+test('Password hiding modes: the checked mode shows its own panel, also after a postback', async () => {
+  const page = await host.open();
+  await page.check('#HidePasswordsRadioButton_1');
+  assert.deepEqual([await display(page, 'HP_SetTime'), await display(page, 'HP_Complexity'), await display(page, 'HP_Length')],
+    ['none', 'block', 'none']);
+  await page.check('#HidePasswordsRadioButton_2');
+  assert.deepEqual([await display(page, 'HP_SetTime'), await display(page, 'HP_Complexity'), await display(page, 'HP_Length')],
+    ['none', 'none', 'block']);
+  await page.fill('#HideIn3', '90');
+  await postBack(page);
+
+  assert.equal(await checked(page, 'HidePasswordsRadioButton'), 'L');
+  assert.deepEqual([await display(page, 'HP_SetTime'), await display(page, 'HP_Complexity'), await display(page, 'HP_Length')],
+    ['none', 'none', 'block']);
+  assert.equal(await page.inputValue('#HideIn3'), '90');
+  assert.deepEqual(page.scriptErrors, []);
+  await page.close();
+});
+
 test('Password Reset Options: values kept when APREnabled posts back by itself', async () => {
   const page = await host.open();
   await page.check('#AllowADActions_1');
@@ -75,6 +94,15 @@ test('Self Destruct Messages: values kept across a LinkButton postback', async (
   assert.equal(await checked(page, 'SelfDestructForcePassphrase'), 'False');
   assert.equal(await page.inputValue('#SelfDestructURL'), 'https://selfdestruct.example.test');
   assert.equal(await page.inputValue('#SelfDestructCSSFile'), 'Grey.css');
+  await page.close();
+});
+
+test('Style preview: a thumbnail shows its image and selects its style', async () => {
+  const page = await host.open();
+  await page.click('#RadImageGallery1 .rigThumbnail >> nth=1');
+  assert.equal(await page.$eval('#RadImageGallery1 .rigImage', (image) => image.getAttribute('src')), '/images/selfdestruct/Grey.png');
+  assert.equal(await page.inputValue('#SelfDestructCSSFile'), 'Grey.css');
+  assert.deepEqual(page.scriptErrors, []);
   await page.close();
 });
 

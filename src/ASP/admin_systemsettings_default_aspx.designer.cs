@@ -1248,7 +1248,27 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCode()]
         private global::System.Web.UI.LiteralControl __BuildControl__control1() {
             global::System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new global::System.Web.UI.LiteralControl("<!DOCTYPE html>\r\n<html>\r\n<head>\r\n    <title>System Settings</title>\r\n</head>\r\n<body>\r\n    ");
+            @__ctrl = new global::System.Web.UI.LiteralControl("<!DOCTYPE html>\r\n<html>\r\n<head>\r\n    <title>System Settings</title>\r\n    " +
+                    "<script type=\"text/javascript\">\r\n" +
+                    "        // Shows the panel of the checked password hiding mode (T: set time, C: complexity, L: length)\r\n" +
+                    "        // and hides the other two through their display only; also run once the page has loaded.\r\n" +
+                    "        function showHidePasswordsOptions() {\r\n" +
+                    "            var mode = document.querySelector('#HidePasswordsRadioButton input:checked').value;\r\n" +
+                    "            document.getElementById('HP_SetTime').style.display = mode == 'T' ? '' : 'none';\r\n" +
+                    "            document.getElementById('HP_Complexity').style.display = mode == 'C' ? '' : 'none';\r\n" +
+                    "            document.getElementById('HP_Length').style.display = mode == 'L' ? '' : 'none';\r\n" +
+                    "        }\r\n" +
+                    "        window.addEventListener('DOMContentLoaded', showHidePasswordsOptions);\r\n" +
+                    "\r\n" +
+                    "        // The style preview gallery lists its images in file-name order, as SelfDestructCSSFile lists\r\n" +
+                    "        // the styles: moving to a preview selects its style.\r\n" +
+                    "        function imageNavigate(sender, args) {\r\n" +
+                    "            document.getElementById('SelfDestructCSSFile').selectedIndex = args.get_itemIndex();\r\n" +
+                    "        }\r\n" +
+                    "    </script>\r\n" +
+                    "</head>\r\n" +
+                    "<body>\r\n" +
+                    "    ");
             return @__ctrl;
         }
 

@@ -124,7 +124,7 @@ namespace Telerik.Web.UI
                 "onNavigating = '" + HttpUtility.JavaScriptStringEncode(clientSettings.ClientEvents.OnNavigating ?? "") + "', current = 0; " +
                 "function navigate(index) { if (index < 0 || index >= thumbnails.length) return; var cancel = false; " +
                 "if (onNavigating) window[onNavigating](gallery, { get_itemIndex: function () { return index; }, set_cancel: function (value) { cancel = value; } }); " +
-                "if (!cancel) { current = index; image.src = thumbnails[index].src; } } " +
+                "if (!cancel) { current = index; image.src = thumbnails[index].getAttribute('src'); } } " +
                 "thumbnails.forEach(function (thumbnail, index) { thumbnail.onclick = function () { navigate(index); }; }); " +
                 "var prev = gallery.querySelector('.rigPrevButton'), next = gallery.querySelector('.rigNextButton'); " +
                 "if (prev) { prev.onclick = function () { navigate(current - 1); }; next.onclick = function () { navigate(current + 1); }; } })();");
