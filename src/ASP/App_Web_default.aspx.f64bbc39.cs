@@ -2061,11 +2061,21 @@ namespace ASP {
             @__ctrl.ID = "UserAcceptancePolicyPage";
             global::System.Web.UI.IParserAccessor @__parser;
             @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
-            @__parser.AddParsedSubObject(this.__BuildControl__control1205());
-            @__parser.AddParsedSubObject(this.__BuildControlUAPComboBox());
-            @__parser.AddParsedSubObject(this.__BuildControl__control1210());
-            @__parser.AddParsedSubObject(this.__BuildControlRadEditor1());
-            @__parser.AddParsedSubObject(this.__BuildControl__control1213());
+            global::System.Web.UI.LiteralControl @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control1205();
+            @__parser.AddParsedSubObject(@__ctrl1);
+            global::Telerik.Web.UI.RadComboBox @__ctrl2;
+            @__ctrl2 = this.__BuildControlUAPComboBox();
+            @__parser.AddParsedSubObject(@__ctrl2);
+            global::System.Web.UI.LiteralControl @__ctrl3;
+            @__ctrl3 = this.__BuildControl__control1210();
+            @__parser.AddParsedSubObject(@__ctrl3);
+            global::Telerik.Web.UI.RadEditor @__ctrl4;
+            @__ctrl4 = this.__BuildControlRadEditor1();
+            @__parser.AddParsedSubObject(@__ctrl4);
+            global::System.Web.UI.LiteralControl @__ctrl5;
+            @__ctrl5 = this.__BuildControl__control1213();
+            @__parser.AddParsedSubObject(@__ctrl5);
             return @__ctrl;
         }
     }

@@ -1287,18 +1287,42 @@ namespace ASP {
             @__ctrl.ID = "form1";
             global::System.Web.UI.IParserAccessor @__parser;
             @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
-            @__parser.AddParsedSubObject(this.__BuildControlPasswordOptionsPage());
-            @__parser.AddParsedSubObject(this.__BuildControl__control1121());
-            @__parser.AddParsedSubObject(this.__BuildControlPasswordResetPage());
-            @__parser.AddParsedSubObject(this.__BuildControl__control1137());
-            @__parser.AddParsedSubObject(this.__BuildControlProxySyslogServersPage());
-            @__parser.AddParsedSubObject(this.__BuildControl__control1154());
-            @__parser.AddParsedSubObject(this.__BuildControlSelfDestructPageView());
-            @__parser.AddParsedSubObject(this.__BuildControl__control1193());
-            @__parser.AddParsedSubObject(this.__BuildControlUsageTrackingPage());
-            @__parser.AddParsedSubObject(this.__BuildControl__control1204());
-            @__parser.AddParsedSubObject(this.__BuildControlUserAcceptancePolicyPage());
-            @__parser.AddParsedSubObject(this.__BuildControl__control1214());
+            global::Telerik.Web.UI.RadPageView @__ctrl1;
+            @__ctrl1 = this.__BuildControlPasswordOptionsPage();
+            @__parser.AddParsedSubObject(@__ctrl1);
+            global::System.Web.UI.LiteralControl @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control1121();
+            @__parser.AddParsedSubObject(@__ctrl2);
+            global::Telerik.Web.UI.RadPageView @__ctrl3;
+            @__ctrl3 = this.__BuildControlPasswordResetPage();
+            @__parser.AddParsedSubObject(@__ctrl3);
+            global::System.Web.UI.LiteralControl @__ctrl4;
+            @__ctrl4 = this.__BuildControl__control1137();
+            @__parser.AddParsedSubObject(@__ctrl4);
+            global::Telerik.Web.UI.RadPageView @__ctrl5;
+            @__ctrl5 = this.__BuildControlProxySyslogServersPage();
+            @__parser.AddParsedSubObject(@__ctrl5);
+            global::System.Web.UI.LiteralControl @__ctrl6;
+            @__ctrl6 = this.__BuildControl__control1154();
+            @__parser.AddParsedSubObject(@__ctrl6);
+            global::Telerik.Web.UI.RadPageView @__ctrl7;
+            @__ctrl7 = this.__BuildControlSelfDestructPageView();
+            @__parser.AddParsedSubObject(@__ctrl7);
+            global::System.Web.UI.LiteralControl @__ctrl8;
+            @__ctrl8 = this.__BuildControl__control1193();
+            @__parser.AddParsedSubObject(@__ctrl8);
+            global::Telerik.Web.UI.RadPageView @__ctrl9;
+            @__ctrl9 = this.__BuildControlUsageTrackingPage();
+            @__parser.AddParsedSubObject(@__ctrl9);
+            global::System.Web.UI.LiteralControl @__ctrl10;
+            @__ctrl10 = this.__BuildControl__control1204();
+            @__parser.AddParsedSubObject(@__ctrl10);
+            global::Telerik.Web.UI.RadPageView @__ctrl11;
+            @__ctrl11 = this.__BuildControlUserAcceptancePolicyPage();
+            @__parser.AddParsedSubObject(@__ctrl11);
+            global::System.Web.UI.LiteralControl @__ctrl12;
+            @__ctrl12 = this.__BuildControl__control1214();
+            @__parser.AddParsedSubObject(@__ctrl12);
             return @__ctrl;
         }
 
@@ -1313,9 +1337,15 @@ namespace ASP {
         private void __BuildControlTree(admin_systemsettings_default_aspx @__ctrl) {
             global::System.Web.UI.IParserAccessor @__parser;
             @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
-            @__parser.AddParsedSubObject(this.__BuildControl__control1());
-            @__parser.AddParsedSubObject(this.__BuildControlform1());
-            @__parser.AddParsedSubObject(this.__BuildControl__control1215());
+            global::System.Web.UI.LiteralControl @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control1();
+            @__parser.AddParsedSubObject(@__ctrl1);
+            global::System.Web.UI.HtmlControls.HtmlForm @__ctrl2;
+            @__ctrl2 = this.__BuildControlform1();
+            @__parser.AddParsedSubObject(@__ctrl2);
+            global::System.Web.UI.LiteralControl @__ctrl3;
+            @__ctrl3 = this.__BuildControl__control1215();
+            @__parser.AddParsedSubObject(@__ctrl3);
         }
 
         [global::System.Diagnostics.DebuggerNonUserCode()]
