@@ -125,7 +125,16 @@ test('User Acceptance Policy: the option and the edited policy kept across a pos
   await postBack(page);
 
   assert.equal(await page.inputValue('#UAPComboBox'), 'Acceptance');
-  assert.equal(await page.$eval('#RadEditor1 .reContentArea', (area) => area.innerHTML.trim()),
+  assert.equal(await page.$eval('#RadEditor1 .reContentArea', (area) => area.innerHTML),
     'Read &lt;this&gt; first<br><b>Agreed</b>');
+
+  // A long policy of 80,000 characters.
+  const policy = 'Users must keep their passwords secret. '.repeat(2000);
+  await page.$eval('#RadEditor1 .reContentArea', (area, text) => {
+    area.textContent = text;
+    area.dispatchEvent(new Event('input'));
+  }, policy);
+  await postBack(page);
+  assert.equal(await page.$eval('#RadEditor1 .reContentArea', (area) => area.textContent), policy);
   await page.close();
 });

@@ -100,18 +100,19 @@ namespace Telerik.Web.UI
             }
             writer.RenderEndTag();
 
-            writer.AddAttribute(HtmlTextWriterAttribute.Class, "reContentArea");
-            writer.AddAttribute("contenteditable", "true");
-            writer.AddStyleAttribute(HtmlTextWriterStyle.Height, "85%");
-            writer.AddStyleAttribute("border", "1px solid #ccc");
-            writer.AddStyleAttribute(HtmlTextWriterStyle.Overflow, "auto");
-            writer.RenderBeginTag(HtmlTextWriterTag.Div);
+            // Written tag by tag: RenderBeginTag's line break and indent would become part of the
+            // content that the area posts back.
+            writer.WriteBeginTag("div");
+            writer.WriteAttribute("class", "reContentArea");
+            writer.WriteAttribute("contenteditable", "true");
+            writer.WriteAttribute("style", "height:85%;border:1px solid #ccc;overflow:auto;");
+            writer.Write(HtmlTextWriter.TagRightChar);
             writer.Write(content);
-            writer.RenderEndTag();
+            writer.WriteEndTag("div");
 
             writer.AddAttribute(HtmlTextWriterAttribute.Type, "hidden");
             writer.AddAttribute(HtmlTextWriterAttribute.Name, UniqueID);
-            writer.AddAttribute(HtmlTextWriterAttribute.Value, Uri.EscapeDataString(content));
+            writer.AddAttribute(HtmlTextWriterAttribute.Value, HttpUtility.UrlEncode(content));
             writer.RenderBeginTag(HtmlTextWriterTag.Input);
             writer.RenderEndTag();
 
@@ -133,7 +134,7 @@ namespace Telerik.Web.UI
 
         public bool LoadPostData(string postDataKey, NameValueCollection postCollection)
         {
-            content = Uri.UnescapeDataString(postCollection[postDataKey]);
+            content = HttpUtility.UrlDecode(postCollection[postDataKey]);
             return false;
         }
 
