@@ -35,6 +35,10 @@ http {
     server {
         listen 127.0.0.1:$port;
         root $root/src;
+        # The assemblies, the build's files and App_Data are the site's own, never sent to a client.
+        location ~* ^/(bin|obj|App_Data)/ {
+            return 404;
+        }
         location / {
             include /etc/nginx/fastcgi_params;
             fastcgi_param PATH_INFO "";

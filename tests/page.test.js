@@ -25,6 +25,9 @@ test('Password Options: the tabs and defaults, and entered values kept across a 
     ['/images/selfdestruct/Blue.png', '/images/selfdestruct/Grey.png']);
   assert.deepEqual(await page.$$eval('#RadEditor1 .reToolbar button', (buttons) => buttons.map((button) => button.textContent)),
     ['Bold', 'Italic', 'Underline']);
+  for (const hidden of ['/bin/SystemSettings.dll', '/obj/project.assets.json', '/App_Data/RadEditorToolbarBasic.xml']) {
+    assert.equal((await page.request.get(new URL(hidden, page.url()).href)).status(), 404, hidden);
+  }
 
   await page.check('#ShowEmailPermalinks_1');
   await page.check('#EnableCompareScreen_1');
