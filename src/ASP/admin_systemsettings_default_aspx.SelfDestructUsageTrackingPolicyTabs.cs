@@ -10,7 +10,6 @@ namespace ASP {
     using System.Web.UI.HtmlControls;
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
-    using Microsoft.VisualBasic;
 
     
     public partial class admin_systemsettings_default_aspx : global::admin_systemsettings_default {
@@ -481,19 +480,19 @@ namespace ASP {
             #line hidden
             
             #line 110 "C:\Users\Administrator\Documents\PasswordstateInstall\PasswordstateAdministration\admin\systemsettings\default.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            @__ctrl.ApplyStyleSheetSkin(this);
             
             #line default
             #line hidden
             
             #line 110 "C:\Users\Administrator\Documents\PasswordstateInstall\PasswordstateAdministration\admin\systemsettings\default.aspx"
-            ((Telerik.Web.UI.RadCompositeDataBoundControl)(@__ctrl)).RenderMode = global::Telerik.Web.UI.RenderMode.Lightweight;
+            @__ctrl.RenderMode = global::Telerik.Web.UI.RenderMode.Lightweight;
             
             #line default
             #line hidden
             
             #line 110 "C:\Users\Administrator\Documents\PasswordstateInstall\PasswordstateAdministration\admin\systemsettings\default.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ID = "RadImageGallery1";
+            @__ctrl.ID = "RadImageGallery1";
             
             #line default
             #line hidden
@@ -506,13 +505,13 @@ namespace ASP {
             #line hidden
             
             #line 110 "C:\Users\Administrator\Documents\PasswordstateInstall\PasswordstateAdministration\admin\systemsettings\default.aspx"
-            ((Telerik.Web.UI.RadCompositeDataBoundControl)(@__ctrl)).Width = new System.Web.UI.WebControls.Unit(870, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(870, System.Web.UI.WebControls.UnitType.Pixel);
             
             #line default
             #line hidden
             
             #line 110 "C:\Users\Administrator\Documents\PasswordstateInstall\PasswordstateAdministration\admin\systemsettings\default.aspx"
-            ((Telerik.Web.UI.RadCompositeDataBoundControl)(@__ctrl)).Visible = true;
+            @__ctrl.Visible = true;
             
             #line default
             #line hidden
@@ -732,13 +731,13 @@ namespace ASP {
             #line hidden
             
             #line 22 "/admin/systemsettings/default.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            @__ctrl.ApplyStyleSheetSkin(this);
             
             #line default
             #line hidden
             
             #line 22 "/admin/systemsettings/default.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ID = "SelfDestructPageView";
+            @__ctrl.ID = "SelfDestructPageView";
             
             #line default
             #line hidden
@@ -1449,13 +1448,13 @@ namespace ASP {
             #line hidden
             
             #line 137 "/admin/systemsettings/default.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            @__ctrl.ApplyStyleSheetSkin(this);
             
             #line default
             #line hidden
             
             #line 137 "/admin/systemsettings/default.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ID = "UsageTrackingPage";
+            @__ctrl.ID = "UsageTrackingPage";
             
             #line default
             #line hidden
@@ -1599,7 +1598,7 @@ namespace ASP {
             #line hidden
             
             #line 175 "/admin/systemsettings/default.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            @__ctrl.ApplyStyleSheetSkin(this);
             
             #line default
             #line hidden
@@ -1643,7 +1642,7 @@ namespace ASP {
             #line hidden
             
             #line 176 "/admin/systemsettings/default.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            @__ctrl.ApplyStyleSheetSkin(this);
             
             #line default
             #line hidden
@@ -1685,7 +1684,7 @@ namespace ASP {
             #line hidden
             
             #line 177 "/admin/systemsettings/default.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            @__ctrl.ApplyStyleSheetSkin(this);
             
             #line default
             #line hidden
@@ -1781,25 +1780,25 @@ namespace ASP {
             #line hidden
             
             #line 174 "/admin/systemsettings/default.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            @__ctrl.ApplyStyleSheetSkin(this);
             
             #line default
             #line hidden
             
             #line 174 "/admin/systemsettings/default.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ID = "UAPComboBox";
+            @__ctrl.ID = "UAPComboBox";
             
             #line default
             #line hidden
             
             #line 174 "/admin/systemsettings/default.aspx"
-            ((Telerik.Web.UI.RadDataBoundControl)(@__ctrl)).Skin = "Metro";
+            @__ctrl.Skin = "Metro";
             
             #line default
             #line hidden
             
             #line 174 "/admin/systemsettings/default.aspx"
-            ((Telerik.Web.UI.RadDataBoundControl)(@__ctrl)).Width = new System.Web.UI.WebControls.Unit(265, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(265, System.Web.UI.WebControls.UnitType.Pixel);
             
             #line default
             #line hidden
@@ -1889,7 +1888,7 @@ namespace ASP {
             #line hidden
             
             #line 187 "/admin/systemsettings/default.aspx"
-            ((Telerik.Web.StronglyTypedStateManagedCollection<Telerik.Web.UI.EditorCssFile>)(__ctrl)).Add(__ctrl1);
+            __ctrl.Add(__ctrl1);
             
             #line default
             #line hidden
@@ -1916,13 +1915,13 @@ namespace ASP {
             #line hidden
             
             #line 187 "/admin/systemsettings/default.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            @__ctrl.ApplyStyleSheetSkin(this);
             
             #line default
             #line hidden
             
             #line 187 "/admin/systemsettings/default.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ID = "RadEditor1";
+            @__ctrl.ID = "RadEditor1";
             
             #line default
             #line hidden
@@ -1981,17 +1980,17 @@ namespace ASP {
             // The allowed edit modes are likewise one combined flag value cast to EditModes.
             // Changing the number changes which mode tabs the editor offers, so it must stay a
             // valid combination of EditModes members.
-            @__ctrl.EditModes = ((Telerik.Web.UI.EditModes)(Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(System.Enum.ToObject(typeof(Telerik.Web.UI.EditModes), 5))));
+            @__ctrl.EditModes = ((Telerik.Web.UI.EditModes)(5));
 
             
             #line default
             #line hidden
             
             #line 187 "/admin/systemsettings/default.aspx"
-            // The filter set is stored as a single combined flag number, converted to an integer
-            // and cast back to EditorFilters. To add or remove one filter, edit the whole combined
-            // value: each bit switches one filter on or off for content saved from this editor.
-            @__ctrl.ContentFilters = ((Telerik.Web.UI.EditorFilters)(Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(System.Enum.ToObject(typeof(Telerik.Web.UI.EditorFilters), 98947))));
+            // The filter set is a single combined flag number cast to EditorFilters. To add or
+            // remove one filter, edit the whole combined value: each bit switches one filter on or
+            // off for content saved from this editor.
+            @__ctrl.ContentFilters = ((Telerik.Web.UI.EditorFilters)(98947));
 
             
             #line default
